@@ -1017,6 +1017,12 @@ namespace Prolink
         /// </summary>
         public static ushort SERVISSURELERIKALANBASLANGIC_MODBUSADRES = 2040;
 
+        /// <summary>
+        /// The two lines of the boot message, 8 registers a line. The first commit names no
+        /// register for it; 9900-9915 lies free below the customer fields at 9920.
+        /// </summary>
+        public static ushort ACILISMESAJI_MODBUSADRES = 9900;
+
         public static ushort PARAMETRE_SAYISI = 183;
         /// <summary>
         /// Checked against the device's reported version number. The check itself is not shown

@@ -1,0 +1,210 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Prolink.Tests
+{
+    /// <summary>
+    /// Answers the dialogs the program opens, in order, from a timer on the test's own thread, which
+    /// keeps ticking inside modal loops. Records the text of every message box it answers.
+    /// </summary>
+    static class Ui
+    {
+        static readonly Queue<Func<Form, bool>> Steps = new Queue<Func<Form, bool>>();
+        public static readonly List<string> Messages = new List<string>();
+        static System.Windows.Forms.Timer timer;
+
+        public static void Answer(params Func<Form, bool>[] steps)
+        {
+            foreach (var step in steps) Steps.Enqueue(step);
+            if (timer != null) return;
+            timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                if (Steps.Count == 0) return;
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
+                if (top != null && Steps.Peek()(top)) Steps.Dequeue();
+            };
+            timer.Start();
+        }
+
+        public static void Reset() { Steps.Clear(); Messages.Clear(); }
+        public static int Pending { get { return Steps.Count; } }
+
+        public static IEnumerable<Control> All(Control root)
+        {
+            foreach (Control c in root.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c)) yield return d;
+            }
+        }
+
+        /// <summary>Clicks the button with this text; on a message box, records its text first.</summary>
+        public static Func<Form, bool> Click(string button)
+        {
+            return f =>
+            {
+                Button b = All(f).OfType<Button>().FirstOrDefault(x => x.Text == button);
+                if (b == null) return false;
+                if (f.GetType() == typeof(DevExpress.XtraEditors.XtraForm))
+                    Messages.Add(All(f).OfType<Label>().First().Text);
+                b.PerformClick();
+                return true;
+            };
+        }
+
+        /// <summary>Runs an action on a form of type T.</summary>
+        public static Func<Form, bool> On<T>(Action<T> action) where T : Form
+        {
+            return f => { if (!(f is T)) return false; action((T)f); return true; };
+        }
+
+        /// <summary>Logs in with LoginFrm at a level (1 Operator, 2 Service, 3 Factory).</summary>
+        public static Func<Form, bool> Login(int level, string password)
+        {
+            return On<LoginFrm>(f =>
+            {
+                Field<ComboBox>(f, "Cmb_User").SelectedIndex = level - 1;
+                Field<TextBox>(f, "Txt_Password").Text = password;
+                Field<Button>(f, "Btn_Login").PerformClick();
+            });
+        }
+
+        /// <summary>Answers an open or save file dialog with a full path.</summary>
+        public static Func<Form, bool> File(string path)
+        {
+            return f =>
+            {
+                ComboBox name = All(f).OfType<ComboBox>().FirstOrDefault(c => c.Name == "" || c.DropDownStyle == ComboBoxStyle.DropDown);
+                Button ok = All(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open");
+                if (name == null || ok == null) return false;
+                name.Text = path;
+                ok.PerformClick();
+                return true;
+            };
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null) return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        /// <summary>Clicks a ribbon item of the main form by its field name.</summary>
+        public static void Click(MainFrm frm, string item)
+        {
+            Field<BarItem>(frm, item).PerformClick();
+            Pump();
+        }
+
+        public static void Pump(int ms = 0)
+        {
+            var sw = Stopwatch.StartNew();
+            do { Application.DoEvents(); Thread.Sleep(10); } while (sw.ElapsedMilliseconds < ms);
+        }
+
+        /// <summary>Pumps until the condition holds, up to 20 s.</summary>
+        public static void Until(Func<bool> condition)
+        {
+            var sw = Stopwatch.StartNew();
+            while (!condition() && sw.ElapsedMilliseconds < 20000) Pump(50);
+            Assert.True(condition(), "timed out");
+        }
+    }
+
+    /// <summary>
+    /// The device stand-in on /dev/ttyUSB0 through socat, from a register file in stubs/.
+    /// </summary>
+    sealed class Device : IDisposable
+    {
+        readonly Process socat;
+        readonly StringBuilder log = new StringBuilder();
+
+        public Device(string regs)
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "stubs"))) dir = Path.GetDirectoryName(dir);
+            var info = new ProcessStartInfo("socat", "pty,raw,echo=0,link=/dev/ttyUSB0 \"EXEC:mono " + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Device.exe") + " " + Path.Combine(dir, "stubs", regs) + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardError = true,
+            };
+            socat = Process.Start(info);
+            socat.ErrorDataReceived += (s, e) => { lock (log) log.AppendLine(e.Data); };
+            socat.BeginErrorReadLine();
+            var sw = Stopwatch.StartNew();
+            while (!System.IO.File.Exists("/dev/ttyUSB0") && sw.ElapsedMilliseconds < 10000) Thread.Sleep(50);
+            Thread.Sleep(300);
+        }
+
+        /// <summary>The last value written to each register, from the stand-in's "write A = V" lines.</summary>
+        public Dictionary<int, int> Writes()
+        {
+            var writes = new Dictionary<int, int>();
+            lock (log)
+                foreach (string line in log.ToString().Split('\n'))
+                {
+                    string[] p = line.Trim().Split(' ');
+                    if (p.Length == 4 && p[0] == "write") writes[int.Parse(p[1])] = int.Parse(p[3]);
+                }
+            return writes;
+        }
+
+        public void Dispose()
+        {
+            if (!socat.HasExited) socat.Kill();
+            socat.WaitForExit(5000);
+            var sw = Stopwatch.StartNew();
+            while (System.IO.File.Exists("/dev/ttyUSB0") && sw.ElapsedMilliseconds < 5000) Thread.Sleep(50);
+        }
+    }
+
+    /// <summary>A fresh session: no device, no level, settings at their defaults.</summary>
+    static class Session
+    {
+        public static void Clear()
+        {
+            Ui.Reset();
+            Function.Time_Out();
+            GlbVar.List_ParameterComments.Clear();
+            GlbVar.BasincGosterim = "B";
+            GlbVar.SicaklikGosterim = "C";
+            GlbVar.BasincGosterimModbusValue = 0;
+            GlbVar.SicaklikGosterimModbusValue = 0;
+            Properties.Settings.Default.Reset();
+        }
+
+        /// <summary>A shown MainFrm whose start-up port search has ended.</summary>
+        public static MainFrm Main()
+        {
+            Clear();
+            var frm = new MainFrm();
+            frm.Show();
+            Ui.Until(() => !GlbVar.SearchingDevice);
+            return frm;
+        }
+
+        /// <summary>Read from Device with a login at a level.</summary>
+        public static void Read(MainFrm frm, int level = 3)
+        {
+            string[] passwords = { "1001", "2002", "3003" };
+            Ui.Answer(Ui.Login(level, passwords[level - 1]));
+            Ui.Click(frm, "Btn_ReadFromDevice");
+        }
+    }
+}
