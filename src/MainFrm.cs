@@ -591,7 +591,7 @@ namespace Prolink
                                         writer.WriteLine(string.Concat(new object[] { "P", GlbVar.Sicaklik_Gosterim_Parametre_Numarasi().ToString().PadLeft(3, '0'), "=", (short) GlbVar.SicaklikGosterimModbusValue }));
                                         continue;
                                     }
-                                    if (j == GlbVar.List_Parameters[num].PrmtNumber)
+                                    if (num < GlbVar.List_Parameters.Count && j == GlbVar.List_Parameters[num].PrmtNumber)
                                     {
                                         // Parameters in the "Kalibrasyon" group are written as "?"
                                         // instead of their value. They still advance the cursor.

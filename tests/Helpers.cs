@@ -20,20 +20,31 @@ namespace Prolink.Tests
     /// </summary>
     static class Ui
     {
-        static readonly Queue<Func<Form, bool>> Steps = new Queue<Func<Form, bool>>();
+        static readonly Queue<Func<Form, Action>> Steps = new Queue<Func<Form, Action>>();
         public static readonly List<string> Messages = new List<string>();
         static System.Windows.Forms.Timer timer;
+        static Thread timerThread;
 
-        public static void Answer(params Func<Form, bool>[] steps)
+        public static void Answer(params Func<Form, Action>[] steps)
         {
             foreach (var step in steps) Steps.Enqueue(step);
-            if (timer != null) return;
+            // xunit may run each test on another thread, and a timer ticks on its own thread only.
+            if (timer != null && timerThread == Thread.CurrentThread) return;
+            timer?.Dispose();
+            timerThread = Thread.CurrentThread;
             timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 if (Steps.Count == 0) return;
-                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
-                if (top != null && Steps.Peek()(top)) Steps.Dequeue();
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is MainFrm)).Reverse().ToList())
+                {
+                    // Run after this tick returns: a timer does not tick again inside its own handler.
+                    Action act = Steps.Peek()(f);
+                    if (act == null) continue;
+                    Steps.Dequeue();
+                    f.BeginInvoke(act);
+                    return;
+                }
             };
             timer.Start();
         }
@@ -51,27 +62,26 @@ namespace Prolink.Tests
         }
 
         /// <summary>Clicks the button with this text; on a message box, records its text first.</summary>
-        public static Func<Form, bool> Click(string button)
+        public static Func<Form, Action> Click(string button)
         {
             return f =>
             {
                 Button b = All(f).OfType<Button>().FirstOrDefault(x => x.Text == button);
-                if (b == null) return false;
+                if (b == null) return null;
                 if (f.GetType() == typeof(DevExpress.XtraEditors.XtraForm))
                     Messages.Add(All(f).OfType<Label>().First().Text);
-                b.PerformClick();
-                return true;
+                return b.PerformClick;
             };
         }
 
         /// <summary>Runs an action on a form of type T.</summary>
-        public static Func<Form, bool> On<T>(Action<T> action) where T : Form
+        public static Func<Form, Action> On<T>(Action<T> action) where T : Form
         {
-            return f => { if (!(f is T)) return false; action((T)f); return true; };
+            return f => f is T ? () => action((T)f) : (Action)null;
         }
 
         /// <summary>Logs in with LoginFrm at a level (1 Operator, 2 Service, 3 Factory).</summary>
-        public static Func<Form, bool> Login(int level, string password)
+        public static Func<Form, Action> Login(int level, string password)
         {
             return On<LoginFrm>(f =>
             {
@@ -82,16 +92,14 @@ namespace Prolink.Tests
         }
 
         /// <summary>Answers an open or save file dialog with a full path.</summary>
-        public static Func<Form, bool> File(string path)
+        public static Func<Form, Action> File(string path)
         {
             return f =>
             {
-                ComboBox name = All(f).OfType<ComboBox>().FirstOrDefault(c => c.Name == "" || c.DropDownStyle == ComboBoxStyle.DropDown);
+                ComboBox name = All(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                 Button ok = All(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open");
-                if (name == null || ok == null) return false;
-                name.Text = path;
-                ok.PerformClick();
-                return true;
+                if (name == null || ok == null) return null;
+                return () => { name.Text = path; ok.PerformClick(); };
             };
         }
 
