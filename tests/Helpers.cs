@@ -80,6 +80,19 @@ namespace Prolink.Tests
             return f => f is T ? () => action((T)f) : (Action)null;
         }
 
+        /// <summary>Runs an action on a form of type T once it is ready.</summary>
+        public static Func<Form, Action> When<T>(Func<T, bool> ready, Action<T> action) where T : Form
+        {
+            return f => f is T && ready((T)f) ? () => action((T)f) : (Action)null;
+        }
+
+        /// <summary>Raises a protected On... event method of a control, as the user's input does.</summary>
+        public static void Raise(Control control, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+            Pump();
+        }
+
         /// <summary>Logs in with LoginFrm at a level (1 Operator, 2 Service, 3 Factory).</summary>
         public static Func<Form, Action> Login(int level, string password)
         {
