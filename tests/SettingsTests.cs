@@ -60,7 +60,17 @@ namespace Prolink.Tests
                 Assert.Equal(Screen.PrimaryScreen.Bounds, next.Bounds);
                 Assert.True(Ui.Field<RibbonPageGroup>(next, "RbnGroup_Exit").Visible);
                 Ui.Click(next, "Btn_Exit");
-                Ui.Until(() => !next.Visible);
+                Ui.Pump(300);
+                Assert.False(next.Visible);
+            }
+            // Application.Exit leaves a quit message for the next modal loop: a dialog that would
+            // close itself takes it, so later tests keep their dialogs.
+            using (var absorb = new Form())
+            using (var close = new Timer { Interval = 1000 })
+            {
+                close.Tick += (s, e) => absorb.Close();
+                close.Start();
+                absorb.ShowDialog();
             }
         }
 

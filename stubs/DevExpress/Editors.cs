@@ -146,17 +146,34 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 
+        /// <summary>Set from a worker thread, it is handed to the form's own thread.</summary>
+        public new DialogResult DialogResult
+        {
+            get { return base.DialogResult; }
+            set { Ui.Run(this, () => base.DialogResult = value); }
+        }
+
         private void OnDefaultSkinChanged(object sender, EventArgs e)
         {
             if (!LookAndFeel.UseDefaultLookAndFeel || IsDisposed) return;
-            if (InvokeRequired) BeginInvoke((Action)(() => Skins.Apply(this, LookAndFeel.ActiveSkinName)));
-            else Skins.Apply(this, LookAndFeel.ActiveSkinName);
+            if (!IsHandleCreated || !InvokeRequired) Skins.Apply(this, LookAndFeel.ActiveSkinName);
+            else BeginInvoke((Action)(() => Skins.Apply(this, LookAndFeel.ActiveSkinName)));
         }
 
         protected override void Dispose(bool disposing)
         {
             Skins.DefaultChanged -= OnDefaultSkinChanged;
             base.Dispose(disposing);
+        }
+    }
+
+    /// <summary>Runs a change to a control on the control's own thread (WaitFrm works from a worker).</summary>
+    internal static class Ui
+    {
+        internal static void Run(Control control, Action action)
+        {
+            if (control.IsHandleCreated && control.InvokeRequired) control.Invoke(action);
+            else action();
         }
     }
 
@@ -187,7 +204,8 @@ namespace DevExpress.XtraEditors
     {
         public ProgressBarControl() { Properties = new Repository.RepositoryItemProgressBar(this); }
         public Repository.RepositoryItemProgressBar Properties { get; }
-        public int Position { get { return Value; } set { Value = Math.Min(value, Maximum); } }
+        public int Position { get { return Value; } set { Ui.Run(this, () => Value = Math.Min(value, Maximum)); } }
+        public new bool Visible { get { return base.Visible; } set { Ui.Run(this, () => base.Visible = value); } }
         public object EditValue { get { return Value; } set { Position = Convert.ToInt32(value); } }
     }
 
@@ -323,7 +341,7 @@ namespace DevExpress.XtraWaitForm
         public string Description
         {
             get { return description.Text; }
-            set { description.Text = value; }
+            set { DevExpress.XtraEditors.Ui.Run(this, () => description.Text = value); }
         }
     }
 }

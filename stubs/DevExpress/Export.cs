@@ -1,10 +1,16 @@
 // Stand-in for the DevExpress grid export (see Editors.cs): writes the rows a grid shows, with
-// its captions as headers. rtf and html are written directly as a table.
+// its captions as headers. xls and xlsx hand on to NPOI, pdf to PDFsharp; rtf and html are
+// written directly as a table.
 using System;
 using System.IO;
-using System.Net;
 using System.Text;
 using DevExpress.XtraGrid.Views.Grid;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using NPOI.XSSF.UserModel;
+using PdfSharp.Drawing;
+using PdfSharp.Fonts;
+using PdfSharp.Pdf;
 
 namespace DevExpress.XtraGrid
 {
@@ -12,27 +18,83 @@ namespace DevExpress.XtraGrid
     {
         public static void Xls(ShownGrid grid, string path, bool xlsx)
         {
-            throw new NotSupportedException("xls export is not written yet");
+            IWorkbook book = xlsx ? (IWorkbook)new XSSFWorkbook() : new HSSFWorkbook();
+            ISheet sheet = book.CreateSheet("Parameters");
+            IRow header = sheet.CreateRow(0);
+            for (int c = 0; c < grid.Captions.Length; c++) header.CreateCell(c).SetCellValue(grid.Captions[c]);
+            for (int r = 0; r < grid.Rows.Count; r++)
+            {
+                IRow row = sheet.CreateRow(r + 1);
+                for (int c = 0; c < grid.Rows[r].Length; c++) row.CreateCell(c).SetCellValue(grid.Rows[r][c]);
+            }
+            using (var file = new FileStream(path, FileMode.Create, FileAccess.Write)) book.Write(file);
         }
 
+        /// <summary>The rows as a table on A4 landscape pages, the header repeated on each page.</summary>
         public static void Pdf(ShownGrid grid, string path)
         {
-            throw new NotSupportedException("pdf export is not written yet");
+            if (GlobalFontSettings.FontResolver == null) GlobalFontSettings.FontResolver = new DejaVuFonts();
+            var document = new PdfDocument();
+            var font = new XFont("DejaVu Sans", 8);
+            var bold = new XFont("DejaVu Sans", 8, XFontStyleEx.Bold);
+            double width = 800.0 / Math.Max(1, grid.Captions.Length), line = 14;
+            PdfPage page = null;
+            XGraphics gfx = null;
+            double y = 0;
+            for (int r = -1; r < grid.Rows.Count; r++)
+            {
+                if (gfx == null || y > 560)
+                {
+                    gfx?.Dispose();
+                    page = document.AddPage();
+                    page.Width = XUnit.FromPoint(842);
+                    page.Height = XUnit.FromPoint(595);
+                    gfx = XGraphics.FromPdfPage(page);
+                    y = 20;
+                    for (int c = 0; c < grid.Captions.Length; c++) gfx.DrawString(grid.Captions[c], bold, XBrushes.Black, new XRect(20 + c * width, y, width - 4, line), XStringFormats.TopLeft);
+                    y += line;
+                    if (r == -1) continue;
+                }
+                if (r == -1) continue;
+                for (int c = 0; c < grid.Rows[r].Length; c++) gfx.DrawString(grid.Rows[r][c], font, XBrushes.Black, new XRect(20 + c * width, y, width - 4, line), XStringFormats.TopLeft);
+                y += line;
+            }
+            gfx?.Dispose();
+            document.Save(path);
+        }
+
+        /// <summary>PDFsharp's fonts from the machine's DejaVu Sans files.</summary>
+        private class DejaVuFonts : IFontResolver
+        {
+            public FontResolverInfo ResolveTypeface(string familyName, bool isBold, bool isItalic)
+            {
+                return new FontResolverInfo(isBold ? "DejaVuSans-Bold" : "DejaVuSans");
+            }
+
+            public byte[] GetFont(string faceName)
+            {
+                return File.ReadAllBytes("/usr/share/fonts/truetype/dejavu/" + faceName + ".ttf");
+            }
         }
 
         public static void Html(ShownGrid grid, string path)
         {
             var html = new StringBuilder("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"></head><body>\n<table border=\"1\">\n<tr>");
-            foreach (string caption in grid.Captions) html.Append("<th>").Append(WebUtility.HtmlEncode(caption)).Append("</th>");
+            foreach (string caption in grid.Captions) html.Append("<th>").Append(Encode(caption)).Append("</th>");
             html.Append("</tr>\n");
             foreach (string[] row in grid.Rows)
             {
                 html.Append("<tr>");
-                foreach (string cell in row) html.Append("<td>").Append(WebUtility.HtmlEncode(cell)).Append("</td>");
+                foreach (string cell in row) html.Append("<td>").Append(Encode(cell)).Append("</td>");
                 html.Append("</tr>\n");
             }
             html.Append("</table>\n</body></html>\n");
             File.WriteAllText(path, html.ToString(), new UTF8Encoding(false));
+        }
+
+        private static string Encode(string text)
+        {
+            return text.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;");
         }
 
         public static void Rtf(ShownGrid grid, string path)
