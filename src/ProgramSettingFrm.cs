@@ -56,11 +56,11 @@ namespace Prolink
             // 
             // Txt_TimeOut
             // 
-            this.Txt_TimeOut.Location = new System.Drawing.Point(112, 32);
+            this.Txt_TimeOut.Location = new System.Drawing.Point(140, 32);
             this.Txt_TimeOut.Maximum = new decimal(new int[] { 86400, 0, 0, 0 });
             this.Txt_TimeOut.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.Txt_TimeOut.Name = "Txt_TimeOut";
-            this.Txt_TimeOut.Size = new System.Drawing.Size(90, 22);
+            this.Txt_TimeOut.Size = new System.Drawing.Size(80, 22);
             this.Txt_TimeOut.TabIndex = 0;
             // 
             // Chk_ScreenKeyboard

@@ -194,9 +194,14 @@ namespace DevExpress.XtraBars.Ribbon.Gallery
 
     public class GalleryItem
     {
-        public string Caption { get; set; }
-        public bool Visible { get; set; } = true;
+        private bool visible = true;
         internal string SkinName;
+        internal InRibbonGallery Owner;
+
+        public string Caption { get; set; }
+
+        /// <summary>An item set invisible leaves the gallery at once.</summary>
+        public bool Visible { get { return visible; } set { visible = value; Owner?.Refresh(); } }
 
         /// <summary>Applies the item's skin, as a click on it in the gallery does.</summary>
         public void PerformClick()
@@ -249,7 +254,7 @@ namespace DevExpress.XtraBars.Helpers
         {
             var group = new GalleryItemGroup { Caption = "Skins" };
             foreach (string name in Skins.Schemes.Keys)
-                group.Items.Add(new GalleryItem { Caption = name, SkinName = name });
+                group.Items.Add(new GalleryItem { Caption = name, SkinName = name, Owner = gallery.Gallery });
             gallery.Gallery.Groups.Clear();
             gallery.Gallery.Groups.Add(group);
             gallery.Gallery.Refresh();
@@ -303,7 +308,7 @@ namespace DevExpress.XtraBars.Ribbon
     }
 
     /// <summary>Pages as tabs; a key that is an item's ShortCut, pressed in the form, clicks it.</summary>
-    public class RibbonControl : Control, ISupportInitialize
+    public class RibbonControl : Control, ISupportInitialize, IMessageFilter
     {
         private readonly TabControl tabs = new TabControl { Dock = DockStyle.Fill };
         private Form form;
@@ -314,6 +319,25 @@ namespace DevExpress.XtraBars.Ribbon
             Dock = DockStyle.Top;
             Controls.Add(tabs);
             Skins.DefaultChanged += (s, e) => ApplySkin();
+            Application.AddMessageFilter(this);
+        }
+
+        /// <summary>A key pressed in any control of the form, before the control takes it.</summary>
+        public bool PreFilterMessage(ref Message m)
+        {
+            const int WM_KEYDOWN = 0x100;
+            if (m.Msg != WM_KEYDOWN || form == null || !form.ContainsFocus) return false;
+            Keys key = (Keys)(int)m.WParam | ModifierKeys;
+            BarItem item = Items.FirstOrDefault(i => i.ShortCut != Shortcut.None && (Keys)i.ShortCut == key);
+            if (item == null) return false;
+            form.BeginInvoke((Action)item.PerformClick);
+            return true;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            Application.RemoveMessageFilter(this);
+            base.Dispose(disposing);
         }
 
         public BarItem ExpandCollapseItem { get; } = new BarItem();

@@ -305,6 +305,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
 
             List<GridColumn> columns = VisibleColumns();
+            int focused = view.CurrentRow?.Index ?? 0;
             view.Rows.Clear();
             view.Columns.Clear();
             foreach (GridColumn column in columns)
@@ -339,8 +340,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             if (view.Rows.Count > 0)
             {
-                view.CurrentCell = view.Rows[0].Cells[0];
-                view.Rows[0].Selected = true;
+                focused = Math.Min(focused, view.Rows.Count - 1);
+                view.CurrentCell = view.Rows[focused].Cells[0];
+                view.Rows[focused].Selected = true;
             }
         }
 
