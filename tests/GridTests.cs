@@ -12,15 +12,10 @@ namespace Prolink.Tests
     /// <summary>The jobs on the parameter grid: filters, notes and editing one value.</summary>
     public class GridTests
     {
-        static DataGridView Rows(MainFrm frm)
-        {
-            return Ui.Field<DataGridView>(Ui.Field<object>(frm, "Grid_Parameters"), "Table");
-        }
-
         static int[] Shown(MainFrm frm)
         {
             var view = Ui.Field<GridView>(frm, "GridView_Parameters");
-            return Enumerable.Range(0, Rows(frm).Rows.Count).Select(i => (int)view.GetRowCellValue(i, view.Columns[0])).ToArray();
+            return Enumerable.Range(0, Ui.Rows(frm).Rows.Count).Select(i => (int)view.GetRowCellValue(i, view.Columns[0])).ToArray();
         }
 
         static void Filter(MainFrm frm, string caption)
@@ -63,7 +58,7 @@ namespace Prolink.Tests
                 }));
                 Ui.Click(frm, "Btn_UserMessage");
                 Assert.True(column.Visible);
-                Assert.IsAssignableFrom<Image>(Rows(frm).Rows[0].Cells[column.VisibleIndex].Value);
+                Assert.IsAssignableFrom<Image>(Ui.Rows(frm).Rows[0].Cells[column.VisibleIndex].Value);
 
                 Ui.Answer(Ui.File(prl), Ui.Click("OK"));
                 Ui.Click(frm, "Btn_SaveToFile");
@@ -92,7 +87,7 @@ namespace Prolink.Tests
             using (MainFrm frm = Session.Main())
             {
                 Session.Read(frm, 1);
-                DataGridView rows = Rows(frm);
+                DataGridView rows = Ui.Rows(frm);
                 Rectangle cell = rows.GetCellDisplayRectangle(1, 0, false);
                 bool sentEarly = true;
                 Ui.Answer(

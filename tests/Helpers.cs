@@ -126,6 +126,12 @@ namespace Prolink.Tests
             throw new MissingFieldException(owner.GetType().Name, name);
         }
 
+        /// <summary>The rows the main form's grid shows.</summary>
+        public static DataGridView Rows(MainFrm frm)
+        {
+            return Field<DataGridView>(Field<object>(frm, "Grid_Parameters"), "Table");
+        }
+
         /// <summary>Clicks a ribbon item of the main form by its field name.</summary>
         public static void Click(MainFrm frm, string item)
         {
@@ -158,9 +164,7 @@ namespace Prolink.Tests
 
         public Device(string regs)
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "stubs"))) dir = Path.GetDirectoryName(dir);
-            var info = new ProcessStartInfo("socat", "pty,raw,echo=0,link=/dev/ttyUSB0 \"EXEC:mono " + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Device.exe") + " " + Path.Combine(dir, "stubs", regs) + "\"")
+            var info = new ProcessStartInfo("socat", "pty,raw,echo=0,link=/dev/ttyUSB0 \"EXEC:mono " + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Device.exe") + " " + Path.Combine(Repo.Stubs, regs) + "\"")
             {
                 UseShellExecute = false,
                 RedirectStandardError = true,

@@ -134,7 +134,7 @@ namespace Prolink.Tests
                 Assert.Equal(GlbVar.List_Parameters[1].PrmtValue, GlbVar.List_Parameters[1].FilePrmtValue);
                 Assert.True(Ui.Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "Clm_FilePrmtValue").Visible);
                 Assert.True(Ui.Field<BarItem>(frm, "Btn_WriteAllParameters").Enabled);
-                DataGridView rows = Ui.Field<DataGridView>(Ui.Field<object>(frm, "Grid_Parameters"), "Table");
+                DataGridView rows = Ui.Rows(frm);
                 Assert.True(rows.Rows[0].DefaultCellStyle.Font.Bold);
                 Assert.Null(rows.Rows[1].DefaultCellStyle.Font);
 

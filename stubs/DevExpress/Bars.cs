@@ -318,7 +318,6 @@ namespace DevExpress.XtraBars.Ribbon
             Items = new RibbonItems(this);
             Dock = DockStyle.Top;
             Controls.Add(tabs);
-            Skins.DefaultChanged += (s, e) => ApplySkin();
             Application.AddMessageFilter(this);
         }
 
@@ -377,13 +376,8 @@ namespace DevExpress.XtraBars.Ribbon
                 }
                 tab.Controls.Add(flow);
                 tabs.TabPages.Add(tab);
+                Skins.Follow(tab, () => UserLookAndFeel.Default.ActiveSkinName);
             }
-            ApplySkin();
-        }
-
-        private void ApplySkin()
-        {
-            foreach (TabPage page in tabs.TabPages) Skins.Apply(page, UserLookAndFeel.Default.ActiveSkinName);
         }
 
         protected override void OnParentChanged(EventArgs e)

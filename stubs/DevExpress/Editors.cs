@@ -88,8 +88,25 @@ namespace DevExpress.LookAndFeel
             { "High Contrast", new[] { Color.Black, Color.Yellow } },
         };
 
-        internal static event EventHandler DefaultChanged;
+        private static event EventHandler DefaultChanged;
         internal static void RaiseDefaultChanged() { DefaultChanged?.Invoke(null, EventArgs.Empty); }
+
+        /// <summary>
+        /// Applies the skin that skin() names now and at every change of the default skin, on the
+        /// control's own thread, until the control is disposed; null leaves the control as it is.
+        /// </summary>
+        internal static void Follow(Control control, Func<string> skin)
+        {
+            EventHandler apply = (s, e) =>
+            {
+                if (control.IsDisposed) return;
+                if (!control.IsHandleCreated || !control.InvokeRequired) Apply(control, skin());
+                else control.BeginInvoke((Action)(() => Apply(control, skin())));
+            };
+            DefaultChanged += apply;
+            control.Disposed += (s, e) => DefaultChanged -= apply;
+            apply(null, EventArgs.Empty);
+        }
 
         internal static void Apply(Control control, string skin)
         {
@@ -139,8 +156,7 @@ namespace DevExpress.XtraEditors
         public XtraForm()
         {
             LookAndFeel.Changed += (s, e) => Skins.Apply(this, LookAndFeel.ActiveSkinName);
-            Skins.DefaultChanged += OnDefaultSkinChanged;
-            Skins.Apply(this, LookAndFeel.ActiveSkinName);
+            Skins.Follow(this, () => LookAndFeel.UseDefaultLookAndFeel ? LookAndFeel.ActiveSkinName : null);
         }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -153,18 +169,6 @@ namespace DevExpress.XtraEditors
             set { Ui.Run(this, () => base.DialogResult = value); }
         }
 
-        private void OnDefaultSkinChanged(object sender, EventArgs e)
-        {
-            if (!LookAndFeel.UseDefaultLookAndFeel || IsDisposed) return;
-            if (!IsHandleCreated || !InvokeRequired) Skins.Apply(this, LookAndFeel.ActiveSkinName);
-            else BeginInvoke((Action)(() => Skins.Apply(this, LookAndFeel.ActiveSkinName)));
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            Skins.DefaultChanged -= OnDefaultSkinChanged;
-            base.Dispose(disposing);
-        }
     }
 
     /// <summary>Runs a change to a control on the control's own thread (WaitFrm works from a worker).</summary>

@@ -196,6 +196,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private GridControl grid;
         private string activeFilterString = "";
         private List<object> shown = new List<object>();
+        private List<int> shownSource = new List<int>();
 
         public GridView() { Columns = new GridColumnCollection(this); }
 
@@ -296,13 +297,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             IList rows = grid.Rows;
             DataTable table = ToTable(rows);
-            shown = new List<object>();
-            if (rows.Count > 0)
-            {
-                HashSet<int> keep = activeFilterString == "" ? null : Matching(table, activeFilterString);
-                for (int i = 0; i < rows.Count; i++)
-                    if (keep == null || keep.Contains(i)) shown.Add(rows[i]);
-            }
+            HashSet<int> keep = activeFilterString == "" || rows.Count == 0 ? null : Matching(table, activeFilterString);
+            shownSource = Enumerable.Range(0, rows.Count).Where(i => keep == null || keep.Contains(i)).ToList();
+            shown = shownSource.Select(i => rows[i]).ToList();
 
             List<GridColumn> columns = VisibleColumns();
             int focused = view.CurrentRow?.Index ?? 0;
@@ -325,11 +322,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
             var styled = FormatConditions.Where(c => c.Condition == FormatConditionEnum.Expression && c.ApplyToRow && rows.Count > 0)
                 .Select(c => new { c.Appearance, Rows = Matching(table, c.Expression) }).ToList();
-            foreach (object row in shown)
+            foreach (int source in shownSource)
             {
-                object[] cells = columns.Select(c => CellValue(row, c)).ToArray();
+                object[] cells = columns.Select(c => CellValue(rows[source], c)).ToArray();
                 int index = view.Rows.Add(cells);
-                int source = rows.IndexOf(row);
                 foreach (var condition in styled.Where(c => c.Rows.Contains(source)))
                 {
                     DataGridViewCellStyle style = view.Rows[index].DefaultCellStyle;
