@@ -1018,8 +1018,8 @@ namespace Prolink
         public static ushort SERVISSURELERIKALANBASLANGIC_MODBUSADRES = 2040;
 
         /// <summary>
-        /// The two lines of the boot message, 8 registers a line. The first commit names no
-        /// register for it; 9900-9915 lies free below the customer fields at 9920.
+        /// The two lines of the boot message, 8 registers a line. No register is named
+        /// for it; 9900-9915 lies free below the customer fields at 9920.
         /// </summary>
         public static ushort ACILISMESAJI_MODBUSADRES = 9900;
 

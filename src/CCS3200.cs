@@ -1,7 +1,7 @@
 namespace Prolink
 {
     /// <summary>
-    /// The CCS3200 controller. The first commit holds no table of its own for it: its rows' names,
+    /// The CCS3200 controller. This program holds no table of its own for the CCS3200: its rows' names,
     /// groups, addresses, types and levels, its texts and its constants are CCS3100's, and the
     /// limits, defaults and decimal places are read from the unit afterwards
     /// (Function.Prmt_MinMaxDefValues_Load). So the lists are CCS3100's list objects and both

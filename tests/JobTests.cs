@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Prolink.Tests
 {
-    /// <summary>The first commit's own device and file jobs, through MainFrm's handlers.</summary>
+    /// <summary>The program's own device and file jobs, through MainFrm's handlers.</summary>
     public class JobTests
     {
         static string Regs(string extra)
