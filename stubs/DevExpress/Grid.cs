@@ -342,10 +342,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
+        /// <summary>Shown for a picture cell without an image: mono paints a null cell as a red cross.</summary>
+        private static readonly Image NoImage = new Bitmap(1, 1);
+
         private static object CellValue(object row, GridColumn column)
         {
             object value = row.GetType().GetProperty(column.FieldName)?.GetValue(row);
-            if (column.ColumnEdit is RepositoryItemPictureEdit) return value as Image;
+            if (column.ColumnEdit is RepositoryItemPictureEdit) return value as Image ?? NoImage;
             return value?.ToString() ?? "";
         }
 
