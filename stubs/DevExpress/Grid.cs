@@ -308,7 +308,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (GridColumn column in columns)
             {
                 DataGridViewColumn col = column.ColumnEdit is RepositoryItemPictureEdit
-                    ? (DataGridViewColumn)new DataGridViewImageColumn { DefaultCellStyle = { NullValue = null } }
+                    ? (DataGridViewColumn)new DataGridViewImageColumn()
                     : new DataGridViewTextBoxColumn();
                 col.HeaderText = column.Caption;
                 col.Width = column.Width;
