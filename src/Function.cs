@@ -456,6 +456,11 @@ namespace Prolink
                 return false;
             }
             
+            // The tables are emptied first, so a later load does not append to an earlier one.
+            GlbVar.List_MinValues.Clear();
+            GlbVar.List_MaxValues.Clear();
+            GlbVar.List_DefaultValues.Clear();
+            GlbVar.List_DotPositionValues.Clear();
             // Reads in chunks of 25 to match the Data buffer. For example, a count of 60 gives
             // chunks of 25, 25 and 10. A count of 0 skips the loop.
             while (Devam < GlbVar.Dev_PrmtCount)
@@ -475,7 +480,7 @@ namespace Prolink
             else
             {
                 ModbusCom.PortClose();
-                return true;
+                return false;
             }
 
                 if (ModbusCom.Send_Device(3, (ushort)(GlbVar.Dev_PrmtMaxValue_Start_Adr + Devam), AdetSayisi, Data))
@@ -486,7 +491,7 @@ namespace Prolink
                 else
                 {
                     ModbusCom.PortClose();
-                    return true;
+                    return false;
                 }
 
                 if (ModbusCom.Send_Device(3, (ushort)(GlbVar.Dev_PrmtDefaultValue_Start_Adr + Devam), AdetSayisi, Data))
@@ -497,7 +502,7 @@ namespace Prolink
                 else
                 {
                     ModbusCom.PortClose();
-                    return true;
+                    return false;
                 }
 
                 if (ModbusCom.Send_Device(3, (ushort)(GlbVar.Dev_PrmtDotPositionValue_Start_Adr + Devam), AdetSayisi, Data))
@@ -508,7 +513,7 @@ namespace Prolink
                 else
                 {
                     ModbusCom.PortClose();
-                    return true;
+                    return false;
                 }
 
                 Devam += AdetSayisi;

@@ -72,7 +72,7 @@ namespace Prolink
             this.Txt_Password.Size = new System.Drawing.Size(129, 23);
             this.Txt_Password.TabIndex = 0;
             this.Txt_Password.Enter += new System.EventHandler(this.Txt_Password_Enter);
-            this.Txt_Password.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Txt_Password_KeyUp);
+            this.Txt_Password.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Txt_Password_KeyDown);
             // 
             // label2
             // 
@@ -233,12 +233,13 @@ namespace Prolink
             }
         }
 
-        private void Txt_Password_KeyUp(object sender, KeyEventArgs e)
+        private void Txt_Password_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
-                // Enter in the box acts like the Login button. The handler ignores its arguments,
-                // so null is enough.
+                // Enter in the box acts like the Login button. It is taken on key-down, since the
+                // key-up of the Enter that closes a message box comes back to this box. The
+                // handler ignores its arguments, so null is enough.
                 Btn_Login_Click(null, null);
             }
         }

@@ -220,24 +220,25 @@ namespace Prolink
 
         private void Btn_LoadFromFile_ItemClick(object sender, ItemClickEventArgs e)
         {
-            string numberDecimalSeparator = CultureInfo.CurrentUICulture.NumberFormat.NumberDecimalSeparator;
+            string numberDecimalSeparator = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
             using (OpenFileDialog dialog = new OpenFileDialog())
             {
                 dialog.Filter = "Prl File|*.prl";
                 if (dialog.ShowDialog(base.TopLevelControl as Form) != DialogResult.Cancel)
                 {
                     string fileName = dialog.FileName;
-                    byte[] bytes = File.ReadAllBytes(fileName);
-                    // The file body is compressed and holds UTF-8 text whose fields are separated
-                    // by ';'. The same layout is produced by the .prl branch of
-                    // Btn_SaveToFile_ItemClick, so both methods must change together.
-                    bytes = Function.Decompress(bytes);
-                    string str3 = Encoding.UTF8.GetString(bytes);
-                    string[] strArray2 = str3.Split(new char[] { ';' });
                     int num = 0;
                     int num2 = 0;
                     try
                     {
+                        // A file that cannot be read or decompressed is a file error too.
+                        byte[] bytes = File.ReadAllBytes(fileName);
+                        // The file body is compressed and holds UTF-8 text whose fields are
+                        // separated by ';'. The same layout is produced by the .prl branch of
+                        // Btn_SaveToFile_ItemClick, so both methods must change together.
+                        bytes = Function.Decompress(bytes);
+                        string str3 = Encoding.UTF8.GetString(bytes);
+                        string[] strArray2 = str3.Split(new char[] { ';' });
                         // num is the 1-based field position. Because of the doubled ';'
                         // separators, the save layout puts the device in field 1, date and time in
                         // 2–3, and empty fields in 4, 8 and 12. The pressure number, value and
@@ -349,7 +350,7 @@ namespace Prolink
                                     {
                                         if (parameters3.PrmtNumber == num2)
                                         {
-                                            parameters3.UserMessage = str5;
+                                            parameters3.UserMessage = str5.Replace("%3B", ";").Replace("%25", "%");
                                             // The note icon is set only for a non-empty note. An
                                             // empty note leaves Img unchanged.
                                             if (str5 != "")
@@ -530,7 +531,7 @@ namespace Prolink
         {
             if (this.GridView_Parameters.SelectedRowsCount != 0)
             {
-                string numberDecimalSeparator = CultureInfo.CurrentUICulture.NumberFormat.NumberDecimalSeparator;
+                string numberDecimalSeparator = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
                 using (SaveFileDialog dialog = new SaveFileDialog())
                 {
                     dialog.Filter = "Prl File|*.prl|Bin File|*.bin";
@@ -551,7 +552,9 @@ namespace Prolink
                             {
                                 // Values are written with ',' as the decimal mark whatever the
                                 // current culture, so a file loads the same way on any machine.
-                                str2 = str2 + ";" + parameters.PrmtNumber.ToString() + ";" + parameters.PrmtValue.Replace(numberDecimalSeparator, ",") + ";" + parameters.ModbusValue.ToString() + ";" + parameters.UserMessage;
+                                // A note keeps to one field: '%' is written as "%25" and ';' as
+                                // "%3B", and the reader turns them back.
+                                str2 = str2 + ";" + parameters.PrmtNumber.ToString() + ";" + parameters.PrmtValue.Replace(numberDecimalSeparator, ",") + ";" + parameters.ModbusValue.ToString() + ";" + parameters.UserMessage.Replace("%", "%25").Replace(";", "%3B");
                             }
                             byte[] bytes = Encoding.UTF8.GetBytes(str2);
                             bytes = Function.Compress(bytes);

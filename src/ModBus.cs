@@ -334,11 +334,10 @@ namespace Prolink
 
                 if (CheckRePortonse(rePortonse))
                 {
-                    for (int i = 0; i < rePortonse.Length; i++)
-                    {
-                        values[i] = rePortonse[i];
-                        values[i] <<= 8;
-                    }
+                    // The reply echoes the written value in bytes 4 and 5, high byte first.
+                    values[0] = rePortonse[4];
+                    values[0] <<= 8;
+                    values[0] += rePortonse[5];
                     ModbusStatus = "Successful";
                     return true;
                 }

@@ -100,7 +100,7 @@ namespace Prolink
             this.Txt_NewValue.Size = new System.Drawing.Size(100, 23);
             this.Txt_NewValue.TabIndex = 0;
             this.Txt_NewValue.Enter += new System.EventHandler(this.Txt_NewValue_Enter);
-            this.Txt_NewValue.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Txt_NewValue_KeyUp);
+            this.Txt_NewValue.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Txt_NewValue_KeyDown);
             // 
             // Btn_OK
             // 
@@ -225,7 +225,7 @@ namespace Prolink
             DialogResult = DialogResult.Cancel;
         }
 
-        private void Txt_NewValue_KeyUp(object sender, KeyEventArgs e)
+        private void Txt_NewValue_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {

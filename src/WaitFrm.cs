@@ -244,11 +244,12 @@ namespace Prolink
             }
 
             // Read_Parameters runs on this same worker thread and sets DialogResult itself on
-            // failure.
+            // failure, which is kept.
             ProgressPnl_1.Description = "Reading ...";
             ProgressBar_1.Visible = false;
             Read_Parameters();
-            DialogResult = DialogResult.OK;
+            if (DialogResult != DialogResult.Cancel)
+                DialogResult = DialogResult.OK;
         }
 
         protected override void Dispose(bool disposing)

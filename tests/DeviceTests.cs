@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
 using Xunit;
 
@@ -24,6 +25,15 @@ namespace Prolink.Tests
                 Assert.Equal("5303", GlbVar.Dynamic_Password_Factory);
                 Assert.Equal("1111", GlbVar.Dynamic_Encrypted_Password_Operator);
                 Assert.True(Function.Version_Kontrol());
+                Assert.Contains("\n17: Sıcaklık Düşük Hata\n18: Sıcaklık Yüksek Hata\n", GlbVar.List_Parameters[55].Comment);
+
+                // A single-register write takes back the echoed value into a one-word buffer.
+                var modbus = new Modbus();
+                ushort[] echo = new ushort[1];
+                Assert.True(modbus.PortOpen(GlbVar.Port_Name, 19200, 8, Parity.None, StopBits.One, 1000, 1000));
+                Assert.True(modbus.Send_Device(6, 9967, 0x1234, echo));
+                modbus.PortClose();
+                Assert.Equal(0x1234, echo[0]);
             }
         }
 
@@ -35,6 +45,12 @@ namespace Prolink.Tests
             var regs = new Dictionary<int, int>();
             foreach (string line in File.ReadAllLines(Path.Combine(Repo.Stubs, "ccs3200.regs")).Where(l => !l.StartsWith("#")))
                 regs[int.Parse(line.Split(' ')[0])] = int.Parse(line.Split(' ')[1]);
+            // A unit that stops answering while its tables are read is not taken as found.
+            using (new Device("ccs3200.regs", 200))
+            {
+                Assert.False(Function.Cihaz_Bul());
+                Assert.Equal("", GlbVar.Port_Name);
+            }
             using (new Device("ccs3200.regs"))
             {
                 Assert.True(Function.Cihaz_Bul());

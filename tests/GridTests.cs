@@ -53,7 +53,7 @@ namespace Prolink.Tests
                 var column = Ui.Field<GridColumn>(frm, "Clm_UserMessage");
                 Ui.Answer(Ui.On<UserMessageFrm>(f =>
                 {
-                    Ui.Field<TextBox>(f, "Txt_UserMessage").Text = "check the valve";
+                    Ui.Field<TextBox>(f, "Txt_UserMessage").Text = "check the valve; then the filter";
                     Ui.Field<Button>(f, "Btn_Save").PerformClick();
                 }));
                 Ui.Click(frm, "Btn_UserMessage");
@@ -62,11 +62,12 @@ namespace Prolink.Tests
 
                 Ui.Answer(Ui.File(prl), Ui.Click("OK"));
                 Ui.Click(frm, "Btn_SaveToFile");
+                Assert.Equal(12 + 4 * 128, JobTests.Fields(prl).Length);
                 GlbVar.List_Parameters[0].UserMessage = "";
                 GlbVar.List_Parameters[0].Img = null;
                 Ui.Answer(Ui.File(prl));
                 Ui.Click(frm, "Btn_LoadFromFile");
-                Assert.Equal("check the valve", GlbVar.List_Parameters[0].UserMessage);
+                Assert.Equal("check the valve; then the filter", GlbVar.List_Parameters[0].UserMessage);
                 Assert.NotNull(GlbVar.List_Parameters[0].Img);
 
                 Ui.Answer(Ui.On<UserMessageFrm>(f =>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -162,9 +163,11 @@ namespace Prolink.Tests
         readonly Process socat;
         readonly StringBuilder log = new StringBuilder();
 
-        public Device(string regs)
+        /// <summary>With answerBytes, the unit falls silent after that many bytes of answers.</summary>
+        public Device(string regs, int answerBytes = 0)
         {
-            var info = new ProcessStartInfo("socat", "pty,raw,echo=0,link=/dev/ttyUSB0 \"EXEC:mono " + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Device.exe") + " " + Path.Combine(Repo.Stubs, regs) + "\"")
+            string run = "mono " + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Device.exe") + " " + Path.Combine(Repo.Stubs, regs);
+            var info = new ProcessStartInfo("socat", "pty,raw,echo=0,link=/dev/ttyUSB0 \"" + (answerBytes > 0 ? "SYSTEM:" + run + " | dd bs=1 count=" + answerBytes + " 2>/dev/null" : "EXEC:" + run) + "\"")
             {
                 UseShellExecute = false,
                 RedirectStandardError = true,
@@ -196,6 +199,25 @@ namespace Prolink.Tests
             socat.WaitForExit(5000);
             var sw = Stopwatch.StartNew();
             while (System.IO.File.Exists("/dev/ttyUSB0") && sw.ElapsedMilliseconds < 5000) Thread.Sleep(50);
+        }
+    }
+
+    /// <summary>A number format and an interface language for the test's thread and every new thread.</summary>
+    sealed class Culture : IDisposable
+    {
+        readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture, ui = Thread.CurrentThread.CurrentUICulture;
+
+        public Culture(string culture, string ui)
+        {
+            CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
+            CultureInfo.DefaultThreadCurrentUICulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo(ui);
+        }
+
+        public void Dispose()
+        {
+            Thread.CurrentThread.CurrentCulture = culture;
+            Thread.CurrentThread.CurrentUICulture = ui;
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = null;
         }
     }
 

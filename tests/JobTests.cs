@@ -59,10 +59,26 @@ namespace Prolink.Tests
                 Ui.Answer(Ui.Login(1, "5101"));
                 level.PerformDoubleClick();
                 Assert.Equal(1, GlbVar.Aktive_Level);
+
+                // Enter tries the password on key-down; the key-up of the Enter that closes the
+                // message box starts no second try.
+                using (var login = new LoginFrm(2))
+                {
+                    login.Show();
+                    var box = Ui.Field<TextBox>(login, "Txt_Password");
+                    box.Text = "9999";
+                    Ui.Messages.Clear();
+                    Ui.Answer(Ui.Click("OK"), Ui.Click("OK"));
+                    Ui.Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                    Ui.Raise(box, "OnKeyUp", new KeyEventArgs(Keys.Enter));
+                    Ui.Raise(box, "OnKeyUp", new KeyEventArgs(Keys.Enter));
+                    Assert.Equal(new[] { "Wrong password" }, Ui.Messages);
+                    Ui.Reset();
+                }
             }
         }
 
-        static string[] Fields(string prl)
+        internal static string[] Fields(string prl)
         {
             return System.Text.Encoding.UTF8.GetString(Function.Decompress(File.ReadAllBytes(prl))).Split(';');
         }
@@ -121,10 +137,13 @@ namespace Prolink.Tests
         public void LoadShowsTheFileValuesHighlightsDifferencesAndRefusesAnotherDevice()
         {
             string prl = Path.GetTempFileName() + ".prl";
+            // A number format with ',' as the decimal sign under an English interface.
+            using (new Culture("de-DE", "en-US"))
             using (new Device("ccs3100.regs"))
             using (MainFrm frm = Session.Main())
             {
                 string[] fields = ReadAndSave(frm, prl);
+                Assert.Equal(7.5, double.Parse(GlbVar.List_Parameters[0].DefaultValue));
                 fields[13] = "8,0";
                 fields[14] = "80";
                 Write(prl, fields);
@@ -143,6 +162,12 @@ namespace Prolink.Tests
                 Ui.Answer(Ui.File(prl), Ui.Click("OK"));
                 Ui.Click(frm, "Btn_LoadFromFile");
                 Assert.Equal("File error!", Ui.Messages.Last());
+
+                // A file that is not compressed.
+                File.WriteAllText(prl, string.Join(";", fields));
+                Ui.Answer(Ui.File(prl), Ui.Click("OK"));
+                Ui.Click(frm, "Btn_LoadFromFile");
+                Assert.Equal(new[] { "File error!", "File error!" }, Ui.Messages.Skip(1));
             }
         }
 
@@ -168,6 +193,25 @@ namespace Prolink.Tests
                 Assert.True(GlbVar.List_Parameters[0].Change);
                 Assert.Equal("", GlbVar.FileDevice);
                 Assert.False(Ui.Field<BarItem>(frm, "Btn_WriteAllParameters").Enabled);
+
+                // The unit is unplugged once the values are written, while they are read back.
+                Load(frm, prl);
+                string shown = null;
+                WaitFrm wait = null;
+                Ui.Answer(Ui.Click("Yes"), Ui.On<WaitFrm>(f =>
+                {
+                    Label description = Ui.All(f).OfType<Label>().Single(l => l.Text.EndsWith(" ..."));
+                    shown = description.Text;
+                    wait = f;
+                    description.TextChanged += (s, e) => { if (description.Text == "Reading ...") device.Dispose(); };
+                }), Ui.Click("OK"));
+                Ui.Click(frm, "Btn_WriteAllParameters");
+                Ui.Pump(300);
+                Assert.Equal(DialogResult.Cancel, wait.DialogResult);
+                Assert.Equal("Writing ...", shown);
+                Assert.Equal("Communication error!", Ui.Messages.Last());
+                Assert.Equal("CCS3100", GlbVar.FileDevice);
+                Assert.True(Ui.Field<BarItem>(frm, "Btn_WriteAllParameters").Enabled);
             }
         }
     }
