@@ -228,7 +228,6 @@ namespace Prolink.Tests
         {
             Ui.Reset();
             Function.Time_Out();
-            GlbVar.List_ParameterComments.Clear();
             GlbVar.BasincGosterim = "B";
             GlbVar.SicaklikGosterim = "C";
             GlbVar.BasincGosterimModbusValue = 0;
