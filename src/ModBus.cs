@@ -141,7 +141,7 @@ namespace Prolink
 
             for (int i = 0; i < (Send_Data.Length) - 2; i++)
             {
-                crc ^= (ushort)(Send_Data[i]);
+                crc ^= Send_Data[i];
 
                 for (int j = 0; j < 8; j++)
                 {
@@ -158,11 +158,11 @@ namespace Prolink
         /// Recomputes the CRC over the reply and compares it with the trailing two bytes. The other
         /// fields of the reply are not checked.
         /// </summary>
-        private bool CheckRePortonse(byte[] rePortonse)
+        private bool CheckResponse(byte[] response)
         {
             byte[] CRC = new byte[2];
-            GetCRC(rePortonse, ref CRC);
-            if (CRC[0] == rePortonse[rePortonse.Length - 2] && CRC[1] == rePortonse[rePortonse.Length - 1])
+            GetCRC(response, ref CRC);
+            if (CRC[0] == response[response.Length - 2] && CRC[1] == response[response.Length - 1])
             {
                 return true;
             }
@@ -176,13 +176,13 @@ namespace Prolink
         /// Reads exactly Length bytes, each waiting up to ReadTimeout. A shorter reply, such as a
         /// 5-byte Modbus exception frame, ends in a timeout and false.
         /// </summary>
-        private bool GetRePortonse(ref byte[] rePortonse)
+        private bool GetResponse(ref byte[] response)
         {
-            for (int i = 0; i < rePortonse.Length; i++)
+            for (int i = 0; i < response.Length; i++)
             {
                 try
                 {
-                    rePortonse[i]=(byte)Port.ReadByte();
+                    response[i]=(byte)Port.ReadByte();
                 }
                 catch (Exception er)
                 {
@@ -205,23 +205,23 @@ namespace Prolink
                 // The frame is slave, function, start (2), count (2), byte count, 2 bytes per
                 // register, then CRC (2), so one register needs 11 bytes. The 8-byte reply echoes
                 // start and count.
-                byte[] TSD = new byte[9 + (2 * registers)];
-                byte[] rePortonse = new byte[8];
-                TSD[6] = (byte)(registers * 2);
+                byte[] Send_Data = new byte[9 + (2 * registers)];
+                byte[] response = new byte[8];
+                Send_Data[6] = (byte)(registers * 2);
 
                 for (int i = 0; i < registers; i++)
                 {
                     // Register values go high byte first, e.g. 0x1234 as 12 34.
-                    TSD[7 + (2 * i)] = (byte)(values[i] >> 8);
-                    TSD[8 + (2 * i)] = (byte)(values[i]);
+                    Send_Data[7 + (2 * i)] = (byte)(values[i] >> 8);
+                    Send_Data[8 + (2 * i)] = (byte)(values[i]);
                 }
 
-                BuildMessage(16, start, registers, ref TSD);
+                BuildMessage(16, start, registers, ref Send_Data);
 
                 try
                 {
-                    Port.Write(TSD, 0, TSD.Length);
-                    if (!GetRePortonse(ref rePortonse))
+                    Port.Write(Send_Data, 0, Send_Data.Length);
+                    if (!GetResponse(ref response))
                     {
                         return false;
                     }
@@ -233,7 +233,7 @@ namespace Prolink
                     return false;
                 }
 
-                if (CheckRePortonse(rePortonse))
+                if (CheckResponse(response))
                 {
                     ModbusStatus = "Write Successful";
                     return true;
@@ -257,17 +257,17 @@ namespace Prolink
             {
                 Port.DiscardOutBuffer();
                 Port.DiscardInBuffer();
-                byte[] TSD = new byte[8];
+                byte[] Send_Data = new byte[8];
                 // The reply is slave, function, byte count, 2 bytes per register, then CRC, so 10
                 // registers give 25 bytes. values must hold at least Paket entries.
-                byte[] rePortonse = new byte[5 + (2 * Paket)];
+                byte[] response = new byte[5 + (2 * Paket)];
 
-                BuildMessage(3, Adres, Paket, ref TSD);
+                BuildMessage(3, Adres, Paket, ref Send_Data);
 
                 try
                 {
-                    Port.Write(TSD, 0, TSD.Length);
-                    if (!GetRePortonse(ref rePortonse))
+                    Port.Write(Send_Data, 0, Send_Data.Length);
+                    if (!GetResponse(ref response))
                     {
                         return false;
                     }
@@ -278,14 +278,14 @@ namespace Prolink
                     return false;
                 }
 
-                if (CheckRePortonse(rePortonse))
+                if (CheckResponse(response))
                 {
                     // Data starts at byte 3, and each register is rebuilt high byte first.
-                    for (int i = 0; i < (rePortonse.Length - 5) / 2; i++)
+                    for (int i = 0; i < (response.Length - 5) / 2; i++)
                     {
-                        values[i] = rePortonse[2 * i + 3];
+                        values[i] = response[2 * i + 3];
                         values[i] <<= 8;
-                        values[i] += rePortonse[2 * i + 4];
+                        values[i] += response[2 * i + 4];
                     }
                     ModbusStatus = "Successful";
                     return true;
@@ -312,16 +312,16 @@ namespace Prolink
 
                 // Request and echoed reply are both 8 bytes, and Paket is sent as the register
                 // value.
-                byte[] TSD = new byte[8];
-                byte[] rePortonse = new byte[8];
+                byte[] Send_Data = new byte[8];
+                byte[] response = new byte[8];
 
 
-                BuildMessage(6, Adres, Paket, ref TSD);
+                BuildMessage(6, Adres, Paket, ref Send_Data);
 
                 try
                 {
-                    Port.Write(TSD, 0, TSD.Length);
-                    if (!GetRePortonse(ref rePortonse))
+                    Port.Write(Send_Data, 0, Send_Data.Length);
+                    if (!GetResponse(ref response))
                     {
                         return false;
                     }
@@ -332,12 +332,12 @@ namespace Prolink
                     return false;
                 }
 
-                if (CheckRePortonse(rePortonse))
+                if (CheckResponse(response))
                 {
                     // The reply echoes the written value in bytes 4 and 5, high byte first.
-                    values[0] = rePortonse[4];
+                    values[0] = response[4];
                     values[0] <<= 8;
-                    values[0] += rePortonse[5];
+                    values[0] += response[5];
                     ModbusStatus = "Successful";
                     return true;
                 }
