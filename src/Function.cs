@@ -34,21 +34,21 @@ namespace Prolink
         {
             GlbVar.List_ReadModbus_Address.Clear();
             // Sorting by address is what lets a run of consecutive registers become one block.
-            var daLista = GlbVar.List_Parameters.OrderBy(s => s.ModbusAddress);
+            var SiraliListe = GlbVar.List_Parameters.OrderBy(s => s.ModbusAddress);
             ushort StartAdres = 0;
-            int StartAdres_ForMax60Register = 0;
-            int Adres_ForMax60Register = 0;
+            int SonAdres = 0;
+            int Adres = 0;
             // 1000 marks "no block started yet", so the first item opens a block instead of
             // extending one.
             ushort Toplam = 1000;
-            foreach (var item in daLista)
+            foreach (var item in SiraliListe)
             {
                 //Listede bulunan parametre sayısı uzunluğu ayarlanıyor
                 if (Toplam == 1000)
                 {
                     StartAdres = item.ModbusAddress;
-                    StartAdres_ForMax60Register = item.ModbusAddress;
-                    Adres_ForMax60Register = item.ModbusAddress;
+                    SonAdres = item.ModbusAddress;
+                    Adres = item.ModbusAddress;
                     Toplam = 1;
                 }
                 else
@@ -59,26 +59,26 @@ namespace Prolink
                     {
                         GlbVar.List_ReadModbus_Address.Add(new Cls_ReadModbus_Address(StartAdres, Toplam));
                         StartAdres = item.ModbusAddress;
-                        StartAdres_ForMax60Register = item.ModbusAddress;
-                        Adres_ForMax60Register = item.ModbusAddress;
+                        SonAdres = item.ModbusAddress;
+                        Adres = item.ModbusAddress;
                         Toplam = 1;
                     }
                     else
                     {
-                        Adres_ForMax60Register = item.ModbusAddress;
+                        Adres = item.ModbusAddress;
                         // Only the address directly after the previous one extends the block. A
                         // gap or a repeated address closes the block and starts a new one here.
-                        if (Adres_ForMax60Register == StartAdres_ForMax60Register + 1)
+                        if (Adres == SonAdres + 1)
                         {
                             Toplam++;
-                            StartAdres_ForMax60Register = Adres_ForMax60Register;
+                            SonAdres = Adres;
                         }
                         else
                         {
                             GlbVar.List_ReadModbus_Address.Add(new Cls_ReadModbus_Address(StartAdres, Toplam));
                             StartAdres = item.ModbusAddress;
-                            StartAdres_ForMax60Register = item.ModbusAddress;
-                            Adres_ForMax60Register = item.ModbusAddress;
+                            SonAdres = item.ModbusAddress;
+                            Adres = item.ModbusAddress;
                             Toplam = 1;
                         }
                     }
@@ -693,7 +693,6 @@ namespace Prolink
         /// </summary>
         public static void Parameter_Update(int Index, ushort Data)
         {
-            String Decimal_Separator = System.Globalization.CultureInfo.CurrentUICulture.NumberFormat.NumberGroupSeparator;
             string PrmtValue_Old = GlbVar.List_Parameters[Index].PrmtValue;
             GlbVar.List_Parameters[Index].ModbusValue = Data;
 
