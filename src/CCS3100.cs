@@ -264,45 +264,45 @@ namespace Prolink
             // Rows are written with ',' as the decimal sign. Under a culture that uses '.', the
             // text "7,5" becomes "7.5" so it parses there. Nothing is done when the culture
             // already uses ','.
-            string digit = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+            string numberDecimalSeparator = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
 
-            if (digit != ",")
+            if (numberDecimalSeparator != ",")
             {
                 // All five lists are converted, because any of them may later be copied into the
                 // master list on a unit switch.
                 foreach (Cls_Parameters listitem in GlbVar.List_Parameters)
                 {
-                    listitem.MinValue = listitem.MinValue.Replace(",", digit);
-                    listitem.MaxValue = listitem.MaxValue.Replace(",", digit);
-                    listitem.DefaultValue = listitem.DefaultValue.Replace(",", digit);
+                    listitem.MinValue = listitem.MinValue.Replace(",", numberDecimalSeparator);
+                    listitem.MaxValue = listitem.MaxValue.Replace(",", numberDecimalSeparator);
+                    listitem.DefaultValue = listitem.DefaultValue.Replace(",", numberDecimalSeparator);
                 }
 
                 foreach (Cls_Parameters listitem in List_Parameters_Basinc_B)
                 {
-                    listitem.MinValue = listitem.MinValue.Replace(",", digit);
-                    listitem.MaxValue = listitem.MaxValue.Replace(",", digit);
-                    listitem.DefaultValue = listitem.DefaultValue.Replace(",", digit);
+                    listitem.MinValue = listitem.MinValue.Replace(",", numberDecimalSeparator);
+                    listitem.MaxValue = listitem.MaxValue.Replace(",", numberDecimalSeparator);
+                    listitem.DefaultValue = listitem.DefaultValue.Replace(",", numberDecimalSeparator);
                 }
 
                 foreach (Cls_Parameters listitem in List_Parameters_Basinc_P)
                 {
-                    listitem.MinValue = listitem.MinValue.Replace(",", digit);
-                    listitem.MaxValue = listitem.MaxValue.Replace(",", digit);
-                    listitem.DefaultValue = listitem.DefaultValue.Replace(",", digit);
+                    listitem.MinValue = listitem.MinValue.Replace(",", numberDecimalSeparator);
+                    listitem.MaxValue = listitem.MaxValue.Replace(",", numberDecimalSeparator);
+                    listitem.DefaultValue = listitem.DefaultValue.Replace(",", numberDecimalSeparator);
                 }
 
                 foreach (Cls_Parameters listitem in List_Parameters_Sicaklik_C)
                 {
-                    listitem.MinValue = listitem.MinValue.Replace(",", digit);
-                    listitem.MaxValue = listitem.MaxValue.Replace(",", digit);
-                    listitem.DefaultValue = listitem.DefaultValue.Replace(",", digit);
+                    listitem.MinValue = listitem.MinValue.Replace(",", numberDecimalSeparator);
+                    listitem.MaxValue = listitem.MaxValue.Replace(",", numberDecimalSeparator);
+                    listitem.DefaultValue = listitem.DefaultValue.Replace(",", numberDecimalSeparator);
                 }
 
                 foreach (Cls_Parameters listitem in List_Parameters_Sicaklik_F)
                 {
-                    listitem.MinValue = listitem.MinValue.Replace(",", digit);
-                    listitem.MaxValue = listitem.MaxValue.Replace(",", digit);
-                    listitem.DefaultValue = listitem.DefaultValue.Replace(",", digit);
+                    listitem.MinValue = listitem.MinValue.Replace(",", numberDecimalSeparator);
+                    listitem.MaxValue = listitem.MaxValue.Replace(",", numberDecimalSeparator);
+                    listitem.DefaultValue = listitem.DefaultValue.Replace(",", numberDecimalSeparator);
                 }
             }
 
