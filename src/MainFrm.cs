@@ -106,10 +106,9 @@ namespace Prolink
                     base.Size = Settings.Default.FormSize;
                 }
             }
-            MainFrm frm = this;
             // The title shows only the major and minor version, while the status bar shows the
             // full version.
-            frm.Text = frm.Text + " v" + Assembly.GetExecutingAssembly().GetName().Version.Major + "." + Assembly.GetExecutingAssembly().GetName().Version.Minor;
+            this.Text = this.Text + " v" + Assembly.GetExecutingAssembly().GetName().Version.Major + "." + Assembly.GetExecutingAssembly().GetName().Version.Minor;
             this.Lbl_Version.Caption = "Version " + Assembly.GetExecutingAssembly().GetName().Version.ToString();
             this.Init_SkinGallery();
             this.Init_ShortCut();
@@ -227,8 +226,8 @@ namespace Prolink
                 if (dialog.ShowDialog(base.TopLevelControl as Form) != DialogResult.Cancel)
                 {
                     string fileName = dialog.FileName;
-                    int num = 0;
-                    int num2 = 0;
+                    int fieldNumber = 0;
+                    int prmtNumber = 0;
                     try
                     {
                         // A file that cannot be read or decompressed is a file error too.
@@ -237,28 +236,28 @@ namespace Prolink
                         // separated by ';'. The same layout is produced by the .prl branch of
                         // Btn_SaveToFile_ItemClick, so both methods must change together.
                         bytes = Function.Decompress(bytes);
-                        string str3 = Encoding.UTF8.GetString(bytes);
-                        string[] strArray2 = str3.Split(new char[] { ';' });
-                        // num is the 1-based field position. Because of the doubled ';'
+                        string text = Encoding.UTF8.GetString(bytes);
+                        string[] fields = text.Split(new char[] { ';' });
+                        // fieldNumber is the 1-based field position. Because of the doubled ';'
                         // separators, the save layout puts the device in field 1, date and time in
                         // 2–3, and empty fields in 4, 8 and 12. The pressure number, value and
                         // modbus value take fields 5–7, and the temperature ones take 9–11. From
                         // field 13 on, each parameter takes four fields: number, value, modbus
                         // value and note. For example, fields 13–16 hold the first parameter and
                         // 17–20 the second.
-                        foreach (string str5 in strArray2)
+                        foreach (string field in fields)
                         {
-                            num++;
+                            fieldNumber++;
                             // The first field must name a supported device, or the whole file is
                             // rejected before anything is changed.
-                            if (num == 1)
+                            if (fieldNumber == 1)
                             {
-                                if ((str5 != "CCS3100") && (str5 != "CCS3200"))
+                                if ((field != "CCS3100") && (field != "CCS3200"))
                                 {
                                     XtraMessageBox.Show("File error!", "Attention", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                     return;
                                 }
-                                GlbVar.FileDevice = str5;
+                                GlbVar.FileDevice = field;
                                 if (this.BarBtnItem_DifferentFile != null)
                                 {
                                     this.BarBtnItem_DifferentFile.Enabled = true;
@@ -285,45 +284,45 @@ namespace Prolink
                             // Only the modbus value of the pressure and temperature display
                             // settings is used. Their parameter numbers and text values in fields
                             // 5–6 and 9–10 are skipped.
-                            if (num == 7)
+                            if (fieldNumber == 7)
                             {
-                                GlbVar.BasincGosterimModbusValue = Convert.ToUInt16(str5);
+                                GlbVar.BasincGosterimModbusValue = Convert.ToUInt16(field);
                                 if (GlbVar.BasincGosterimModbusValue == 1)
                                 {
                                     GlbVar.BasincGosterim = "P";
                                     Function.Basinc_Gosterim_Duzenle();
                                 }
                             }
-                            if (num == 11)
+                            if (fieldNumber == 11)
                             {
-                                GlbVar.SicaklikGosterimModbusValue = Convert.ToUInt16(str5);
+                                GlbVar.SicaklikGosterimModbusValue = Convert.ToUInt16(field);
                                 if (GlbVar.SicaklikGosterimModbusValue == 1)
                                 {
                                     GlbVar.SicaklikGosterim = "F";
                                     Function.Sicaklik_Gosterim_Duzenle();
                                 }
                             }
-                            if (num >= 13)
+                            if (fieldNumber >= 13)
                             {
-                                // num % 4 == 1 marks a parameter number (13, 17, 21, …). It is
-                                // held in num2 so the next three fields can be matched to the same
-                                // row.
-                                if ((num % 4) == 1)
+                                // fieldNumber % 4 == 1 marks a parameter number (13, 17, 21,
+                                // …). It is held in prmtNumber so the next three fields can be
+                                // matched to the same row.
+                                if ((fieldNumber % 4) == 1)
                                 {
-                                    num2 = Convert.ToInt16(str5);
+                                    prmtNumber = Convert.ToInt16(field);
                                 }
-                                if ((num % 4) == 2)
+                                if ((fieldNumber % 4) == 2)
                                 {
                                     foreach (Cls_Parameters parameters in GlbVar.List_Parameters)
                                     {
-                                        if (parameters.PrmtNumber == num2)
+                                        if (parameters.PrmtNumber == prmtNumber)
                                         {
                                             // The file always uses ',' as the decimal mark, so it
                                             // is swapped for the current culture's separator
                                             // before parsing. For example, "12,5" with Multiplier
                                             // 2 becomes "12.50" on an invariant-style culture. If
                                             // the parse fails, the swapped raw text is kept.
-                                            parameters.FilePrmtValue = str5.Replace(",", numberDecimalSeparator);
+                                            parameters.FilePrmtValue = field.Replace(",", numberDecimalSeparator);
                                             try
                                             {
                                                 parameters.FilePrmtValue = Convert.ToDecimal(parameters.FilePrmtValue).ToString("N" + parameters.Multiplier.ToString());
@@ -334,28 +333,28 @@ namespace Prolink
                                         }
                                     }
                                 }
-                                if ((num % 4) == 3)
+                                if ((fieldNumber % 4) == 3)
                                 {
-                                    foreach (Cls_Parameters parameters2 in GlbVar.List_Parameters)
+                                    foreach (Cls_Parameters parameters in GlbVar.List_Parameters)
                                     {
-                                        if (parameters2.PrmtNumber == num2)
+                                        if (parameters.PrmtNumber == prmtNumber)
                                         {
-                                            parameters2.FileModbusValue = Convert.ToUInt16(str5);
+                                            parameters.FileModbusValue = Convert.ToUInt16(field);
                                         }
                                     }
                                 }
-                                if ((num % 4) == 0)
+                                if ((fieldNumber % 4) == 0)
                                 {
-                                    foreach (Cls_Parameters parameters3 in GlbVar.List_Parameters)
+                                    foreach (Cls_Parameters parameters in GlbVar.List_Parameters)
                                     {
-                                        if (parameters3.PrmtNumber == num2)
+                                        if (parameters.PrmtNumber == prmtNumber)
                                         {
-                                            parameters3.UserMessage = str5.Replace("%3B", ";").Replace("%25", "%");
+                                            parameters.UserMessage = field.Replace("%3B", ";").Replace("%25", "%");
                                             // The note icon is set only for a non-empty note. An
                                             // empty note leaves Img unchanged.
-                                            if (str5 != "")
+                                            if (field != "")
                                             {
-                                                parameters3.Img = Resources.UserMessage;
+                                                parameters.Img = Resources.UserMessage;
                                             }
                                         }
                                     }
@@ -367,10 +366,10 @@ namespace Prolink
                     {
                         XtraMessageBox.Show("File error!", "Attention", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         GlbVar.FileDevice = "";
-                        foreach (Cls_Parameters parameters4 in GlbVar.List_Parameters)
+                        foreach (Cls_Parameters parameters in GlbVar.List_Parameters)
                         {
-                            parameters4.FileModbusValue = 0;
-                            parameters4.FilePrmtValue = "";
+                            parameters.FileModbusValue = 0;
+                            parameters.FilePrmtValue = "";
                         }
                         this.Clm_FilePrmtValue.Visible = false;
                         this.Btn_WriteAllParameters.Enabled = false;
@@ -380,17 +379,17 @@ namespace Prolink
                         }
                         return;
                     }
-                    bool flag = false;
-                    foreach (Cls_Parameters parameters5 in GlbVar.List_Parameters)
+                    bool hasUserMessage = false;
+                    foreach (Cls_Parameters parameters in GlbVar.List_Parameters)
                     {
-                        if (parameters5.UserMessage != "")
+                        if (parameters.UserMessage != "")
                         {
-                            flag = true;
+                            hasUserMessage = true;
                             break;
                         }
                     }
                     this.Clm_FilePrmtValue.Visible = true;
-                    if (flag)
+                    if (hasUserMessage)
                     {
                         this.Clm_UserMessage.Visible = true;
                     }
@@ -417,10 +416,9 @@ namespace Prolink
 
         private void Btn_ReadFromDevice_ItemClick(object sender, ItemClickEventArgs e)
         {
-            int num;
             // This waits for the background device search started in the constructor. 0x3e8 is
             // 1000 steps of 10 ms, so the wait lasts at most about 10 seconds.
-            for (num = 0; GlbVar.SearchingDevice && (num < 0x3e8); num++)
+            for (int i = 0; GlbVar.SearchingDevice && (i < 0x3e8); i++)
             {
                 Thread.Sleep(10);
             }
@@ -503,8 +501,7 @@ namespace Prolink
                     this.Filter_List_Create();
                 }
                 this.Lbl_Device.Caption = "Device : " + GlbVar.Device;
-                DialogResult result2 = new WaitFrm(1).ShowDialog();
-                if (result2 != DialogResult.Cancel)
+                if (new WaitFrm(1).ShowDialog() != DialogResult.Cancel)
                 {
                     // Writing stays disabled until a file has also been loaded.
                     if (GlbVar.FileDevice != "")
@@ -545,18 +542,18 @@ namespace Prolink
                             // Btn_LoadFromFile_ItemClick. Each extra ";" placed in front of a
                             // section adds an empty field, and the reader's positions 7, 11 and
                             // 13+ depend on those empty fields.
-                            string str2 = GlbVar.Device + ";" + DateTime.Now.ToShortDateString() + ";" + DateTime.Now.ToLongTimeString() + ";";
-                            string str3 = str2 + ";" + GlbVar.Basinc_Gosterim_Parametre_Numarasi().ToString() + ";" + GlbVar.BasincGosterimModbusValue.ToString().Replace(numberDecimalSeparator, ",") + ";" + GlbVar.BasincGosterimModbusValue.ToString() + ";";
-                            str2 = str3 + ";" + GlbVar.Sicaklik_Gosterim_Parametre_Numarasi().ToString() + ";" + GlbVar.SicaklikGosterimModbusValue.ToString().Replace(numberDecimalSeparator, ",") + ";" + GlbVar.SicaklikGosterimModbusValue.ToString() + ";";
+                            string text = GlbVar.Device + ";" + DateTime.Now.ToShortDateString() + ";" + DateTime.Now.ToLongTimeString() + ";";
+                            text = text + ";" + GlbVar.Basinc_Gosterim_Parametre_Numarasi().ToString() + ";" + GlbVar.BasincGosterimModbusValue.ToString().Replace(numberDecimalSeparator, ",") + ";" + GlbVar.BasincGosterimModbusValue.ToString() + ";";
+                            text = text + ";" + GlbVar.Sicaklik_Gosterim_Parametre_Numarasi().ToString() + ";" + GlbVar.SicaklikGosterimModbusValue.ToString().Replace(numberDecimalSeparator, ",") + ";" + GlbVar.SicaklikGosterimModbusValue.ToString() + ";";
                             foreach (Cls_Parameters parameters in GlbVar.List_Parameters)
                             {
                                 // Values are written with ',' as the decimal mark whatever the
                                 // current culture, so a file loads the same way on any machine.
                                 // A note keeps to one field: '%' is written as "%25" and ';' as
                                 // "%3B", and the reader turns them back.
-                                str2 = str2 + ";" + parameters.PrmtNumber.ToString() + ";" + parameters.PrmtValue.Replace(numberDecimalSeparator, ",") + ";" + parameters.ModbusValue.ToString() + ";" + parameters.UserMessage.Replace("%", "%25").Replace(";", "%3B");
+                                text = text + ";" + parameters.PrmtNumber.ToString() + ";" + parameters.PrmtValue.Replace(numberDecimalSeparator, ",") + ";" + parameters.ModbusValue.ToString() + ";" + parameters.UserMessage.Replace("%", "%25").Replace(";", "%3B");
                             }
-                            byte[] bytes = Encoding.UTF8.GetBytes(str2);
+                            byte[] bytes = Encoding.UTF8.GetBytes(text);
                             bytes = Function.Compress(bytes);
                             File.WriteAllBytes(fileName, bytes);
                         }
@@ -573,11 +570,12 @@ namespace Prolink
                             using (StreamWriter writer = new StreamWriter(directoryName + @"\userpars.bin"))
                             {
                                 writer.WriteLine("#PARAMETERS#");
-                                int num = 0;
-                                // Lines run from P001 up to one less than Parametre_Sayisi(). num
-                                // is a cursor into List_Parameters that only moves forward, so the
-                                // list must be in ascending PrmtNumber order. Any number with no
-                                // matching row is written as "=?", for example "P004=?".
+                                int listIndex = 0;
+                                // Lines run from P001 up to one less than Parametre_Sayisi().
+                                // listIndex is a cursor into List_Parameters that only moves
+                                // forward, so the list must be in ascending PrmtNumber order. Any
+                                // number with no matching row is written as "=?", for example
+                                // "P004=?".
                                 for (int j = 1; j < GlbVar.Parametre_Sayisi(); j++)
                                 {
                                     if (j == GlbVar.Basinc_Gosterim_Parametre_Numarasi())
@@ -594,26 +592,26 @@ namespace Prolink
                                         writer.WriteLine(string.Concat(new object[] { "P", GlbVar.Sicaklik_Gosterim_Parametre_Numarasi().ToString().PadLeft(3, '0'), "=", (short) GlbVar.SicaklikGosterimModbusValue }));
                                         continue;
                                     }
-                                    if (num < GlbVar.List_Parameters.Count && j == GlbVar.List_Parameters[num].PrmtNumber)
+                                    if (listIndex < GlbVar.List_Parameters.Count && j == GlbVar.List_Parameters[listIndex].PrmtNumber)
                                     {
                                         // Parameters in the "Kalibrasyon" group are written as "?"
                                         // instead of their value. They still advance the cursor.
-                                        if (GlbVar.List_Parameters[num].PrmtGroup == "Kalibrasyon")
+                                        if (GlbVar.List_Parameters[listIndex].PrmtGroup == "Kalibrasyon")
                                         {
                                             writer.WriteLine("P" + j.ToString().PadLeft(3, '0') + "=?");
                                         }
-                                        else if (GlbVar.List_Parameters[num].DataType == 1)
+                                        else if (GlbVar.List_Parameters[listIndex].DataType == 1)
                                         {
                                             // For DataType 1 the value is cast to short, so it is
                                             // printed signed. For example, a modbus value of 65535
                                             // is written as "-1".
-                                            writer.WriteLine(string.Concat(new object[] { "P", GlbVar.List_Parameters[num].PrmtNumber.ToString().PadLeft(3, '0'), "=", (short) GlbVar.List_Parameters[num].ModbusValue }));
+                                            writer.WriteLine(string.Concat(new object[] { "P", GlbVar.List_Parameters[listIndex].PrmtNumber.ToString().PadLeft(3, '0'), "=", (short) GlbVar.List_Parameters[listIndex].ModbusValue }));
                                         }
                                         else
                                         {
-                                            writer.WriteLine(string.Concat(new object[] { "P", GlbVar.List_Parameters[num].PrmtNumber.ToString().PadLeft(3, '0'), "=", GlbVar.List_Parameters[num].ModbusValue }));
+                                            writer.WriteLine(string.Concat(new object[] { "P", GlbVar.List_Parameters[listIndex].PrmtNumber.ToString().PadLeft(3, '0'), "=", GlbVar.List_Parameters[listIndex].ModbusValue }));
                                         }
-                                        num++;
+                                        listIndex++;
                                         continue;
                                     }
                                     writer.WriteLine("P" + j.ToString().PadLeft(3, '0') + "=?");
@@ -665,18 +663,18 @@ namespace Prolink
         {
             if (this.GridView_Parameters.SelectedRowsCount != 0)
             {
-                int num = Convert.ToInt32(this.GridView_Parameters.GetRowCellValue(this.GridView_Parameters.FocusedRowHandle, this.GridView_Parameters.Columns[0]));
-                new UserMessageFrm(num).ShowDialog();
-                bool flag = false;
+                int index = Convert.ToInt32(this.GridView_Parameters.GetRowCellValue(this.GridView_Parameters.FocusedRowHandle, this.GridView_Parameters.Columns[0]));
+                new UserMessageFrm(index).ShowDialog();
+                bool hasUserMessage = false;
                 foreach (Cls_Parameters parameters in GlbVar.List_Parameters)
                 {
                     if (parameters.UserMessage != "")
                     {
-                        flag = true;
+                        hasUserMessage = true;
                         break;
                     }
                 }
-                if (flag)
+                if (hasUserMessage)
                 {
                     this.Clm_UserMessage.Visible = true;
                 }
@@ -748,8 +746,7 @@ namespace Prolink
                     return;
                 }
                 this.Lbl_Device.Caption = "Device : " + GlbVar.Device;
-                DialogResult result2 = new WaitFrm(2).ShowDialog();
-                if (result2 != DialogResult.Cancel)
+                if (new WaitFrm(2).ShowDialog() != DialogResult.Cancel)
                 {
                     this.DBSource.ResetBindings(false);
                     if (this.Btn_Filter.ItemLinks.Count == 0)
@@ -808,18 +805,18 @@ namespace Prolink
             {
                 this.BarBtnItem_DifferentFile.Enabled = false;
             }
-            BarButtonItem item2 = new BarButtonItem();
-            item2.Caption = "Different Default Value";
-            item2.ItemClick += new ItemClickEventHandler(this.FilterDifferentDefault_ItemClick);
-            this.Btn_Filter.ItemLinks.Add(item2);
-            BarButtonItem item3 = new BarButtonItem();
-            item3.Caption = "My Level";
-            item3.ItemClick += new ItemClickEventHandler(this.FilterMyLevel_ItemClick);
-            this.Btn_Filter.ItemLinks.Add(item3);
-            BarButtonItem item4 = new BarButtonItem();
-            item4.Caption = "All Parameters";
-            item4.ItemClick += new ItemClickEventHandler(this.FilterAll_ItemClick);
-            this.Btn_Filter.ItemLinks.Add(item4, true);
+            BarButtonItem differentDefaultItem = new BarButtonItem();
+            differentDefaultItem.Caption = "Different Default Value";
+            differentDefaultItem.ItemClick += new ItemClickEventHandler(this.FilterDifferentDefault_ItemClick);
+            this.Btn_Filter.ItemLinks.Add(differentDefaultItem);
+            BarButtonItem myLevelItem = new BarButtonItem();
+            myLevelItem.Caption = "My Level";
+            myLevelItem.ItemClick += new ItemClickEventHandler(this.FilterMyLevel_ItemClick);
+            this.Btn_Filter.ItemLinks.Add(myLevelItem);
+            BarButtonItem allItem = new BarButtonItem();
+            allItem.Caption = "All Parameters";
+            allItem.ItemClick += new ItemClickEventHandler(this.FilterAll_ItemClick);
+            this.Btn_Filter.ItemLinks.Add(allItem, true);
             // Reapplies the saved shortcut assignments after the menu is rebuilt.
             this.Init_ShortCut();
         }
@@ -859,18 +856,18 @@ namespace Prolink
             {
                 // The column positions follow the AddRange order in InitializeComponent: 0 is
                 // Index, 6 is PrmtValue and 11 is Level. Reordering that array breaks these reads.
-                int num = Convert.ToInt32(this.GridView_Parameters.GetRowCellValue(this.GridView_Parameters.FocusedRowHandle, this.GridView_Parameters.Columns[0]));
-                int num2 = Convert.ToInt32(this.GridView_Parameters.GetRowCellValue(this.GridView_Parameters.FocusedRowHandle, this.GridView_Parameters.Columns[11]));
-                string input = Convert.ToString(this.GridView_Parameters.GetRowCellValue(this.GridView_Parameters.FocusedRowHandle, this.GridView_Parameters.Columns[6]));
+                int index = Convert.ToInt32(this.GridView_Parameters.GetRowCellValue(this.GridView_Parameters.FocusedRowHandle, this.GridView_Parameters.Columns[0]));
+                int level = Convert.ToInt32(this.GridView_Parameters.GetRowCellValue(this.GridView_Parameters.FocusedRowHandle, this.GridView_Parameters.Columns[11]));
+                string prmtValue = Convert.ToString(this.GridView_Parameters.GetRowCellValue(this.GridView_Parameters.FocusedRowHandle, this.GridView_Parameters.Columns[6]));
                 // An empty value means the parameter has not been read yet, so it cannot be
                 // edited.
-                if (input != "")
+                if (prmtValue != "")
                 {
                     // Editing a parameter above the current level first asks for a login at that
                     // parameter's level. The edit goes ahead only if the new level is high enough.
-                    if (num2 > GlbVar.Aktive_Level)
+                    if (level > GlbVar.Aktive_Level)
                     {
-                        LoginFrm frm = new LoginFrm(num2);
+                        LoginFrm frm = new LoginFrm(level);
                         if (frm.ShowDialog() == DialogResult.Cancel)
                         {
                             return;
@@ -907,10 +904,9 @@ namespace Prolink
                         }
                         this.GridView_Parameters.FormatConditions[2].Expression = "[Level] > " + GlbVar.Aktive_Level;
                     }
-                    if (num2 <= GlbVar.Aktive_Level)
+                    if (level <= GlbVar.Aktive_Level)
                     {
-                        DialogResult result2 = new NewValueFrm(num).ShowDialog();
-                        if (result2 == DialogResult.OK)
+                        if (new NewValueFrm(index).ShowDialog() == DialogResult.OK)
                         {
                             this.DBSource.ResetBindings(false);
                         }
