@@ -81,7 +81,7 @@ namespace Prolink
         private BarButtonItem Btn_ServisSure;
         private BarButtonItem Btn_DeviceLanguage;
         private bool GridRowClick;
-        private BarButtonItem Btm_CCS3100_FirmwareUpdate;
+        private BarButtonItem Btn_CCS3100_FirmwareUpdate;
         private BarButtonItem Btn_CustomData;
 
         /// <summary>
@@ -1067,7 +1067,7 @@ namespace Prolink
             this.Btn_ServisSure = new DevExpress.XtraBars.BarButtonItem();
             this.Btn_DeviceLanguage = new DevExpress.XtraBars.BarButtonItem();
             this.Btn_CustomData = new DevExpress.XtraBars.BarButtonItem();
-            this.Btm_CCS3100_FirmwareUpdate = new DevExpress.XtraBars.BarButtonItem();
+            this.Btn_CCS3100_FirmwareUpdate = new DevExpress.XtraBars.BarButtonItem();
             this.RbnPage_Home = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.RbnGroup_Parameters = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.RbnGroup_File = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
@@ -1159,7 +1159,7 @@ namespace Prolink
             this.ribbonImageCollectionLarge.Images.SetKeyName(0x11, "Exit.png");
             this.ribbonImageCollectionLarge.Images.SetKeyName(0x12, "Settings.png");
             this.RibbonMain.ExpandCollapseItem.Id = 0;
-            this.RibbonMain.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.RibbonMain.ExpandCollapseItem, this.Btn_ReadFromDevice, this.Btn_ExportToFile, this.Btn_LoadFromFile, this.Btn_SaveToFile, this.Btn_UserMessage, this.Btn_WriteAllParameters, this.Lbl_Level, this.Lbl_Device, this.Lbl_Version, this.Btn_Filter, this.RbnGallery_Thema, this.Btn_Shortcut, this.Btn_ProgramSetting, this.Btn_Exit, this.Btn_Device, this.Btn_BootMessage, this.Btn_ServisSure, this.Btn_DeviceLanguage, this.Btm_CCS3100_FirmwareUpdate, this.Btn_CustomData });
+            this.RibbonMain.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.RibbonMain.ExpandCollapseItem, this.Btn_ReadFromDevice, this.Btn_ExportToFile, this.Btn_LoadFromFile, this.Btn_SaveToFile, this.Btn_UserMessage, this.Btn_WriteAllParameters, this.Lbl_Level, this.Lbl_Device, this.Lbl_Version, this.Btn_Filter, this.RbnGallery_Thema, this.Btn_Shortcut, this.Btn_ProgramSetting, this.Btn_Exit, this.Btn_Device, this.Btn_BootMessage, this.Btn_ServisSure, this.Btn_DeviceLanguage, this.Btn_CCS3100_FirmwareUpdate, this.Btn_CustomData });
             this.RibbonMain.LargeImages = this.ribbonImageCollectionLarge;
             this.RibbonMain.Location = new System.Drawing.Point(0, 0);
             this.RibbonMain.MaxItemId = 50;
@@ -1271,8 +1271,8 @@ namespace Prolink
             this.Btn_CustomData.Name = "Btn_CustomData";
             this.Btn_CustomData.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             this.Btn_CustomData.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Btn_CustomData_ItemClick);
-            this.Btm_CCS3100_FirmwareUpdate.Id = 0x30;
-            this.Btm_CCS3100_FirmwareUpdate.Name = "Btm_CCS3100_FirmwareUpdate";
+            this.Btn_CCS3100_FirmwareUpdate.Id = 0x30;
+            this.Btn_CCS3100_FirmwareUpdate.Name = "Btn_CCS3100_FirmwareUpdate";
             this.RbnPage_Home.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] { this.RbnGroup_Parameters, this.RbnGroup_File, this.RbnGroup_Custom, this.RbnGroup_Filter, this.RbnGroup_Exit, this.RbnGroup_Device_CCS });
             this.RbnPage_Home.Name = "RbnPage_Home";
             this.RbnPage_Home.Text = "Home";
