@@ -523,12 +523,12 @@ namespace Prolink
             for (int i = 0; i < GlbVar.List_Parameters.Count; i++)
             {
                 // The decimal position is used as a power of ten. A raw value of 1234 with
-                // position 2 gives 12.34, formatted as N2 in the current culture, so it may
-                // include group separators.
+                // position 2 gives 12.34, formatted as F2 in the current culture, with its
+                // decimal sign and no group separator.
                 GlbVar.List_Parameters[i].Multiplier = Convert.ToByte(Math.Abs(GlbVar.List_DotPositionValues[((GlbVar.List_Parameters[i].PrmtNumber) - 1)].Val));
-                GlbVar.List_Parameters[i].MinValue = (GlbVar.List_MinValues[((GlbVar.List_Parameters[i].PrmtNumber) - 1)].Val / Math.Pow(10, GlbVar.List_Parameters[i].Multiplier)).ToString("N" + GlbVar.List_Parameters[i].Multiplier.ToString());
-                GlbVar.List_Parameters[i].MaxValue = (GlbVar.List_MaxValues[((GlbVar.List_Parameters[i].PrmtNumber) - 1)].Val / Math.Pow(10, GlbVar.List_Parameters[i].Multiplier)).ToString("N" + GlbVar.List_Parameters[i].Multiplier.ToString());
-                GlbVar.List_Parameters[i].DefaultValue = (GlbVar.List_DefaultValues[((GlbVar.List_Parameters[i].PrmtNumber) - 1)].Val / Math.Pow(10, GlbVar.List_Parameters[i].Multiplier)).ToString("N" + GlbVar.List_Parameters[i].Multiplier.ToString());
+                GlbVar.List_Parameters[i].MinValue = (GlbVar.List_MinValues[((GlbVar.List_Parameters[i].PrmtNumber) - 1)].Val / Math.Pow(10, GlbVar.List_Parameters[i].Multiplier)).ToString("F" + GlbVar.List_Parameters[i].Multiplier.ToString());
+                GlbVar.List_Parameters[i].MaxValue = (GlbVar.List_MaxValues[((GlbVar.List_Parameters[i].PrmtNumber) - 1)].Val / Math.Pow(10, GlbVar.List_Parameters[i].Multiplier)).ToString("F" + GlbVar.List_Parameters[i].Multiplier.ToString());
+                GlbVar.List_Parameters[i].DefaultValue = (GlbVar.List_DefaultValues[((GlbVar.List_Parameters[i].PrmtNumber) - 1)].Val / Math.Pow(10, GlbVar.List_Parameters[i].Multiplier)).ToString("F" + GlbVar.List_Parameters[i].Multiplier.ToString());
             }
             return true;
         }
@@ -689,7 +689,7 @@ namespace Prolink
         /// <summary>
         /// Stores a raw register value and its text form. DataType 1 reads the word as signed, so
         /// 65526 with multiplier 1 gives "-1.0". DataType 2 reads it as unsigned, so the same word
-        /// gives "6,552.6". Any other type leaves PrmtValue unchanged.
+        /// gives "6552.6". Any other type leaves PrmtValue unchanged.
         /// </summary>
         public static void Parameter_Update(int Index, ushort Data)
         {
@@ -698,11 +698,11 @@ namespace Prolink
 
             //Int16 Tipi ise...
             if (GlbVar.List_Parameters[Index].DataType == 1)
-                GlbVar.List_Parameters[Index].PrmtValue = ((Int16)Data / (Math.Pow(10, GlbVar.List_Parameters[Index].Multiplier))).ToString("N" + GlbVar.List_Parameters[Index].Multiplier.ToString());
+                GlbVar.List_Parameters[Index].PrmtValue = ((Int16)Data / (Math.Pow(10, GlbVar.List_Parameters[Index].Multiplier))).ToString("F" + GlbVar.List_Parameters[Index].Multiplier.ToString());
 
             //UInt16 Tipi ise...
             if (GlbVar.List_Parameters[Index].DataType == 2)
-                GlbVar.List_Parameters[Index].PrmtValue = (Data / (Math.Pow(10, (GlbVar.List_Parameters[Index].Multiplier)))).ToString("N" + GlbVar.List_Parameters[Index].Multiplier.ToString());
+                GlbVar.List_Parameters[Index].PrmtValue = (Data / (Math.Pow(10, (GlbVar.List_Parameters[Index].Multiplier)))).ToString("F" + GlbVar.List_Parameters[Index].Multiplier.ToString());
 
             // An empty old value means the first read, so loading does not mark parameters as
             // changed. Later differences set Change and keep an "old -> new" text.

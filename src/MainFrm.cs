@@ -325,7 +325,7 @@ namespace Prolink
                                             parameters.FilePrmtValue = field.Replace(",", numberDecimalSeparator);
                                             try
                                             {
-                                                parameters.FilePrmtValue = Convert.ToDecimal(parameters.FilePrmtValue).ToString("N" + parameters.Multiplier.ToString());
+                                                parameters.FilePrmtValue = Convert.ToDecimal(parameters.FilePrmtValue).ToString("F" + parameters.Multiplier.ToString());
                                             }
                                             catch
                                             {

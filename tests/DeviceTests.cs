@@ -58,14 +58,14 @@ namespace Prolink.Tests
                 foreach (Cls_Parameters p in GlbVar.List_Parameters)
                 {
                     int n = p.PrmtNumber - 1, dot = regs[regs[9939] + n];
-                    Func<int, string> text = a => ((short)regs[a + n] / Math.Pow(10, dot)).ToString("N" + dot);
+                    Func<int, string> text = a => ((short)regs[a + n] / Math.Pow(10, dot)).ToString("F" + dot);
                     Assert.Equal(dot, p.Multiplier);
                     Assert.Equal(text(regs[9938]), p.MinValue);
                     Assert.Equal(text(regs[9937]), p.MaxValue);
                     Assert.Equal(text(regs[9936]), p.DefaultValue);
                 }
                 Cls_Parameters horn = GlbVar.List_Parameters.First(p => p.PrmtNumber == 39);
-                Assert.Equal((99.9).ToString("N1"), horn.MaxValue);
+                Assert.Equal((99.9).ToString("F1"), horn.MaxValue);
             }
         }
     }

@@ -37,6 +37,8 @@ namespace Prolink.Tests
                 Assert.Equal(GlbVar.List_Parameters.Where(p => p.Level <= 1).Select(p => p.Index), Shown(frm));
                 Filter(frm, "Different Default Value");
                 Assert.Equal(GlbVar.List_Parameters.Where(p => p.DefaultValue != p.PrmtValue).Select(p => p.Index), Shown(frm));
+                // The stand-in holds its defaults, values of 1,000 and more among them.
+                Assert.DoesNotContain(Shown(frm), i => GlbVar.List_Parameters[i].ModbusValue >= 1000);
                 Filter(frm, "All Parameters");
                 Assert.Equal(GlbVar.List_Parameters.Select(p => p.Index), Shown(frm));
             }

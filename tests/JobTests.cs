@@ -175,6 +175,7 @@ namespace Prolink.Tests
         public void WriteAllSendsTheFileValuesAtOrBelowTheLevelButP014()
         {
             string prl = Path.GetTempFileName() + ".prl";
+            using (new Culture("en-US", "en-US"))
             using (var device = new Device("ccs3100.regs"))
             using (MainFrm frm = Session.Main())
             {
@@ -182,6 +183,8 @@ namespace Prolink.Tests
                 for (int i = 14; i < fields.Length; i += 4) fields[i] = (int.Parse(fields[i]) + 1).ToString();
                 Write(prl, fields);
                 Load(frm, prl);
+                // The unit's own values, 1,000 and more among them, come back as they were.
+                Assert.DoesNotContain(GlbVar.List_Parameters, p => p.FilePrmtValue != p.PrmtValue);
                 Ui.Answer(Ui.Click("Yes"));
                 Ui.Click(frm, "Btn_WriteAllParameters");
                 var writes = device.Writes();
