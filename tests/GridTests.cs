@@ -108,7 +108,7 @@ namespace Prolink.Tests
                 Assert.StartsWith("The value must be between", Ui.Messages.Single());
                 Assert.False(sentEarly);
                 Assert.Equal(85, device.Writes()[1]);
-                Assert.Equal((8.5).ToString("N1"), GlbVar.List_Parameters[0].PrmtValue);
+                Assert.Equal((8.5).ToString("F1"), GlbVar.List_Parameters[0].PrmtValue);
                 Assert.True(GlbVar.List_Parameters[0].Change);
             }
         }

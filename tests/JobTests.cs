@@ -33,7 +33,7 @@ namespace Prolink.Tests
                 Assert.All(GlbVar.List_Parameters, p => Assert.NotEqual("", p.PrmtValue));
                 Assert.Equal("PSI", GlbVar.List_Parameters[0].PrmtUnit);
                 Assert.Equal("F", GlbVar.List_Parameters[90].PrmtUnit);
-                Assert.Equal((100.0).ToString("N1"), GlbVar.List_Parameters[90].PrmtValue);
+                Assert.Equal((100.0).ToString("F1"), GlbVar.List_Parameters[90].PrmtValue);
             }
         }
 
@@ -148,7 +148,7 @@ namespace Prolink.Tests
                 fields[14] = "80";
                 Write(prl, fields);
                 Load(frm, prl);
-                Assert.Equal((8.0).ToString("N1"), GlbVar.List_Parameters[0].FilePrmtValue);
+                Assert.Equal((8.0).ToString("F1"), GlbVar.List_Parameters[0].FilePrmtValue);
                 Assert.Equal(80UL, GlbVar.List_Parameters[0].FileModbusValue);
                 Assert.Equal(GlbVar.List_Parameters[1].PrmtValue, GlbVar.List_Parameters[1].FilePrmtValue);
                 Assert.True(Ui.Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "Clm_FilePrmtValue").Visible);
